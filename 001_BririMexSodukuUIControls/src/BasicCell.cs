@@ -13,7 +13,8 @@ namespace BririMex.Soduku.UI.Controls
 	public enum EButtonState
 	{
 		Rasied,
-		Pushed
+		Pushed,
+		Raised = Rasied
 	}
 	public enum EBasicCellType
 	{
@@ -22,7 +23,12 @@ namespace BririMex.Soduku.UI.Controls
 		PushButton,
 		Puzzle,
 		Hint,
-		Solution
+		Solution,
+		Label,
+		Gradient = Cell,
+		Normal = Cell,
+		Pair = Puzzle,
+		Mixed = Hint
 	}
 	public delegate void CellEventHandler(object sender,CellEventArgs args);
 	public interface ICellEvents
