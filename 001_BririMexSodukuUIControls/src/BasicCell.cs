@@ -85,7 +85,10 @@ namespace BririMex.Soduku.UI.Controls
 		}
 		#endregion
 
-		public void HandleNumberKey(char ch)
+		/// <summary>
+		/// Returns true when this cell took the key.
+		/// </summary>
+		public bool HandleNumberKey(char ch)
 		{
 			if(Editable)
 			{
@@ -94,8 +97,10 @@ namespace BririMex.Soduku.UI.Controls
 					// One typed key replaces the whole text with that single character.
 					this.Text = new string(ch,1);
 					this.Invalidate();
+					return true;
 				}
 			}		
+			return false;
 		}
 	
 		const string FontName = "Tahoma";

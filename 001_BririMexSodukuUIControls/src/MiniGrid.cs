@@ -153,7 +153,8 @@ namespace BririMex.Soduku.UI.Controls
 					{
 						for(int ii=0;ii<3;ii++)
 						{
-							bcCells[i,ii].HandleNumberKey(ch);
+							if(bcCells[i,ii].HandleNumberKey(ch))
+								MiniGrid_OnEndEdit(bcCells[i,ii],new CellEventArgs(bcCells[i,ii].CellID,new string(ch,1)));
 						}
 					}
 				}

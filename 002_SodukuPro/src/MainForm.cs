@@ -1609,6 +1609,7 @@ namespace SodukuPro
 			if (game.GameOver == false)
 			{
 				SetCellValue(args);
+				CheckGame();
 			}
 		}
 
@@ -1655,7 +1656,8 @@ namespace SodukuPro
 							if (sodukuButtons1.GetPushedValue() != String.Empty)
 							{
 								mg.SetCell(args.ID.row, args.ID.col, sodukuButtons1.GetPushedValue(), EBasicCellType.Gradient);
-								game.SetCellSolution(args.ID.gridID, args.ID.row, args.ID.col, int.Parse(sodukuButtons1.GetPushedValue()));
+								// E gives a space: the cell is empty again, 0 for the game.
+								game.SetCellSolution(args.ID.gridID, args.ID.row, args.ID.col, sodukuButtons1.GetPushedValue() == " " ? 0 : int.Parse(sodukuButtons1.GetPushedValue()));
 							}
 						}
 					}
@@ -1776,6 +1778,8 @@ namespace SodukuPro
 		{
 			try
 			{
+				// Answers of a solution shown before go, so a loaded game shows none.
+				grid.MiniGrid_Clear();
 				for (int i=0;i<3;i++)
 				for (int j=0;j<3;j++)
 				{
@@ -1802,7 +1806,8 @@ namespace SodukuPro
 		private bool CheckGame()
 		{
 			GaveOverForm go;
-			if (game.IsSolved())
+			// A game already over is announced no more.
+			if (game.GameOver == false && game.IsSolved())
 			{
 				go = new GaveOverForm();
 				//

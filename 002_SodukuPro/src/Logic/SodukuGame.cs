@@ -270,8 +270,7 @@ namespace SodukuPro.Logic
 			_solution[c] = sol;
 		}
 		/// <summary>
-		/// Reveals one free cell and marks it as a hint. If the picked cell is already shown,
-		/// nothing happens and no hint is given.
+		/// Reveals one free cell and marks it as a hint.
 		/// </summary>
 		public void GenerateAHint()
 		{
@@ -279,7 +278,7 @@ namespace SodukuPro.Logic
 			int i = 0;
 			if (freecells > 5)
 			{
-				i = GetIndex(GetRand(freecells));
+				i = GetIndex(GetRand(freecells) + 1);
 			} 
 			else
 			{
