@@ -262,6 +262,7 @@ namespace SodukuPro.Tests
 		public void SaveAndLoadKeepTheGameAndABadFileGivesAnErrorAndANewGame()
 		{
 			string file = Path.Combine(Path.GetTempPath(), "soduku-job-test.sdk");
+			File.Delete(file);
 			using (Ui ui = new Ui())
 			{
 				int[] open = ui.Open(0);

@@ -164,7 +164,8 @@ namespace SodukuPro.Tests
 
 		/// <summary>
 		/// Runs the action and answers each modal box that comes up meanwhile: answer gets the box
-		/// first, then the button whose text is one of the given ones is pressed. Gives the boxes seen.
+		/// first, then the button whose text is one of the given ones is pressed; a box without one is
+		/// closed. Gives the boxes seen.
 		/// </summary>
 		public static List<Form> Modal(Action action, Action<Form> answer, params string[] press)
 		{
@@ -183,6 +184,8 @@ namespace SodukuPro.Tests
 						Button b = FindButton(f, press);
 						if (b != null)
 							b.PerformClick();
+						else
+							f.Close();
 					}
 				}
 			};
