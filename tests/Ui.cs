@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -174,7 +175,7 @@ namespace SodukuPro.Tests
 			t.Interval = 50;
 			t.Tick += delegate
 			{
-				foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 				{
 					if (f.Modal && !seen.Contains(f))
 					{
@@ -221,15 +222,6 @@ namespace SodukuPro.Tests
 			Pump(50);
 			if (!KeepFiles)
 				RemoveFiles();
-		}
-	}
-
-	static class FormsExtensions
-	{
-		public static IEnumerable<Form> Cast(this FormCollection forms)
-		{
-			foreach (Form f in forms)
-				yield return f;
 		}
 	}
 }
