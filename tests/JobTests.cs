@@ -138,6 +138,13 @@ namespace SodukuPro.Tests
 				Assert.Equal("7", cell.Text);
 				Assert.Equal(7, ui.Game.Solution[Ui.Index(open[0], open[1], open[2])]);
 
+				// the drag of the picked button begins with a mouse down that un-picks it
+				int[] next = ui.Open(1);
+				Ui.Call(seven, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+				Assert.Equal(String.Empty, ui.Field<SodukuButtons>("sodukuButtons1").GetPushedValue());
+				Ui.Call(ui.Cell(next[0], next[1], next[2]), "OnDragDrop", Ui.Drag(seven.Text));
+				Assert.Equal(7, ui.Game.Solution[Ui.Index(next[0], next[1], next[2])]);
+
 				// a given digit refuses the drop
 				over = Ui.Drag(seven.Text);
 				int[] given = ui.Given();

@@ -364,8 +364,9 @@ namespace BririMex.Soduku.UI.Controls
 					else
 						this.Text = data;
 					this.Invalidate();
+					// The dropped string goes out with the event, so the host enters what was dropped.
 					if (OnDrop!=null)
-						OnDrop(this,new CellEventArgs(this.CellID,"Start Edit"));
+						OnDrop(this,new CellEventArgs(this.CellID,data));
 				}
 
 			}

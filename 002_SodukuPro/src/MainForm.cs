@@ -1608,12 +1608,12 @@ namespace SodukuPro
 		{
 			if (game.GameOver == false)
 			{
-				SetCellValue(args);
+				SetCellValue(args, sodukuButtons1.GetPushedValue());
 				CheckGame();
 			}
 		}
 
-		private void SetCellValue(BririMex.Soduku.UI.Controls.CellEventArgs args)
+		private void SetCellValue(BririMex.Soduku.UI.Controls.CellEventArgs args, string value)
 		{
 			if (game.GameOver == false)
 			{
@@ -1653,11 +1653,11 @@ namespace SodukuPro
 						if (game.CellType(args.ID.gridID, args.ID.row, args.ID.col) == EBasicCellType.Gradient)
 						{
 
-							if (sodukuButtons1.GetPushedValue() != String.Empty)
+							if (value != String.Empty)
 							{
-								mg.SetCell(args.ID.row, args.ID.col, sodukuButtons1.GetPushedValue(), EBasicCellType.Gradient);
+								mg.SetCell(args.ID.row, args.ID.col, value, EBasicCellType.Gradient);
 								// E gives a space: the cell is empty again, 0 for the game.
-								game.SetCellSolution(args.ID.gridID, args.ID.row, args.ID.col, sodukuButtons1.GetPushedValue() == " " ? 0 : int.Parse(sodukuButtons1.GetPushedValue()));
+								game.SetCellSolution(args.ID.gridID, args.ID.row, args.ID.col, value == " " ? 0 : int.Parse(value));
 							}
 						}
 					}
@@ -1673,7 +1673,9 @@ namespace SodukuPro
 		{
 			if (game.GameOver == false)
 			{
-				SetCellValue(args);
+				// The drop carries its own digit, or E to clear: the number button may have been
+				// un-picked by the mouse down that began the drag.
+				SetCellValue(args, args.Info == "E" ? " " : args.Info);
 				CheckGame();
 			}
 		}
