@@ -79,7 +79,10 @@ namespace SodukuPro.Tests
 			using (Ui ui = new Ui())
 			{
 				SodukuButtons buttons = ui.Field<SodukuButtons>("sodukuButtons1");
+				int selected = 0;
+				buttons.ButtonSelected += delegate { selected++; };
 				BasicCell five = ui.Pick("5");
+				Assert.Equal(1, selected);
 				Assert.Equal("5", buttons.GetPushedValue());
 				Assert.Equal(EButtonState.Pushed, five.ButtonState);
 				Assert.Same(five.Tag, ui.Grid(4).Cursor);
@@ -283,7 +286,8 @@ namespace SodukuPro.Tests
 
 				ui.Click("bcPlaySolve");
 				ui.Field<OpenFileDialog>("openFileDialog").FileName = file;
-				Assert.Single(Ui.Modal(() => ui.Click("bcLoadGame"), null, "Open"));
+				List<Form> boxes = Ui.Modal(() => ui.Click("bcLoadGame"), null, "Open");
+				Assert.Single(boxes);
 				Assert.Equal(puzzle, ui.Game.Puzzle);
 				Assert.Equal(solution, ui.Game.Solution);
 				Assert.Equal(showable, ui.Game.Showable);
@@ -293,8 +297,15 @@ namespace SodukuPro.Tests
 				Assert.Equal("8", ui.Grid(open[0]).GetCell(open[1], open[2]));
 				Assert.False(ui.Cell(open[0], open[1], open[2]).ShowSolution);
 
+				// a save that can't be written leaves the game as it is and says so
+				ui.Field<SaveFileDialog>("saveFileDialog").FileName = Path.Combine(Path.GetTempPath(), "no-such-folder", "x.sdk");
+				boxes = Ui.Modal(() => ui.Click("bcSaveGame"), null, "Save", "OK");
+				Assert.Equal("Soduku Pro Error", boxes.Last().Text);
+				Assert.Equal(puzzle, ui.Game.Puzzle);
+				Assert.Equal(Seconds(42), ui.Game.Duration);
+
 				File.WriteAllText(file, "not a game");
-				List<Form> boxes = Ui.Modal(() => ui.Click("bcLoadGame"), null, "Yes", "Open", "OK");
+				boxes = Ui.Modal(() => ui.Click("bcLoadGame"), null, "Yes", "Open", "OK");
 				Assert.Equal(3, boxes.Count);
 				Assert.Equal("Soduku Pro Error", boxes[2].Text);
 				Assert.NotEqual(puzzle, ui.Game.Puzzle);

@@ -127,11 +127,10 @@ namespace BririMex.Soduku.UI.Controls
 				Graphics curGraphics = e.Graphics;
 				curGraphics.SmoothingMode = SmoothingMode.HighQuality;
 
-				// Pens, fonts and brushes made here are not disposed, so each repaint allocates
-				// new GDI objects.
 				Pen myPen = new Pen(this.ForeColor, lineThickness);
 				
 				curGraphics.DrawRectangle(myPen,this.ClientRectangle );
+				myPen.Dispose();
 
 				Font myFont = new Font(FontName, FontSize,
 					FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
@@ -147,6 +146,8 @@ namespace BririMex.Soduku.UI.Controls
 
 				if(_showSolution)
 				{
+					myFont.Dispose();
+					brush.Dispose();
 					myFont = new Font(FontName, SolutionFontSize,
 						FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 					textSize = curGraphics.MeasureString(this.Solution,myFont);
@@ -157,6 +158,8 @@ namespace BririMex.Soduku.UI.Controls
 					brush = new SolidBrush(_solutionColor);
 					curGraphics.DrawString(this.Solution,myFont,brush,xLoc,yLoc);
 				}
+				myFont.Dispose();
+				brush.Dispose();
 
 			}
 			catch(Exception exc)
@@ -289,7 +292,11 @@ namespace BririMex.Soduku.UI.Controls
 		public bool ShowSolution
 		{
 			get{return _showSolution;}
-			set{_showSolution = value;}
+			set
+			{
+				_showSolution = value;
+				this.Invalidate();
+			}
 		}
 
 		Color _puzzelColor = System.Drawing.Color.SteelBlue;
@@ -314,9 +321,10 @@ namespace BririMex.Soduku.UI.Controls
 			if(_basicCellType == EBasicCellType.Cell ||
 				_basicCellType == EBasicCellType.Solution)
 			{
-				LinearGradientBrush myBrush = new LinearGradientBrush(e.ClipRectangle,
+				LinearGradientBrush myBrush = new LinearGradientBrush(this.ClientRectangle,
 					gradient.ColorA, gradient.ColorB, gradient.GradientFillStyle);
 				e.Graphics.FillRectangle(myBrush, e.ClipRectangle);					
+				myBrush.Dispose();
 			}
 			else
 			{
@@ -409,9 +417,8 @@ namespace BririMex.Soduku.UI.Controls
 		#region Mouse
 		private void BasicCell_Click(object sender, System.EventArgs e)
 		{
-			// Plain clicks raise OnCellClick here as well, so a push button raises it twice for
-			// one click, on press and on click.
-			if(OnCellClick!=null)
+			// A push button raised OnCellClick on the mouse down already.
+			if(OnCellClick!=null && _basicCellType != EBasicCellType.PushButton)
 			{
 				OnCellClick(this,new CellEventArgs(this.CellID,"Start Edit"));
 			}

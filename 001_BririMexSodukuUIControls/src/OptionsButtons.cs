@@ -65,6 +65,13 @@ namespace BririMex.Soduku.UI.Controls
 				{
 					components.Dispose();
 				}
+				foreach(Control c in this.Controls)
+				{
+					if(c.Tag is Cursor)
+						((Cursor)c.Tag).Dispose();
+				}
+				if(basicCur != null)
+					basicCur.Dispose();
 			}
 			base.Dispose( disposing );
 		}

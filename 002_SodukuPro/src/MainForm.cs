@@ -1323,7 +1323,10 @@ namespace SodukuPro
 			{
 				Application.Run(new MainForm());
 			}
-			catch (Exception) {}
+			catch (Exception exc)
+			{
+				MessageBox.Show(exc.Message, "Soduku Pro Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
 		}
 
 		private void MainForm_Load(object sender, System.EventArgs e)
@@ -1535,7 +1538,8 @@ namespace SodukuPro
 			}
 			catch (System.Exception)
 			{
-				game = new SodukuPro.Logic.SodukuGame();
+				MessageBox.Show(this, "Error Saving the game.", "Soduku Pro Error", 
+					MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 
@@ -1552,9 +1556,10 @@ namespace SodukuPro
 					if (openFileDialog.ShowDialog() == DialogResult.OK)
 					{
 						XmlSerializer s = new XmlSerializer(typeof(SodukuPro.Logic.SodukuGame));
-						System.IO.FileStream fs = new System.IO.FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-						game = (SodukuPro.Logic.SodukuGame) s.Deserialize(fs);
-						fs.Close();
+						using (System.IO.FileStream fs = new System.IO.FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+						{
+							game = (SodukuPro.Logic.SodukuGame) s.Deserialize(fs);
+						}
 						FillPlayGrid();
 						bcPaused.Visible = false;
 						RefreshTimer();
@@ -1574,9 +1579,9 @@ namespace SodukuPro
 
 		private void bcHint_OnCellClick(object sender, BririMex.Soduku.UI.Controls.CellEventArgs args)
 		{
-			StartGame();
 			if (CheckGame())
 			{
+				StartGame();
 				game.GenerateAHint();
 				game.Duration = game.Duration.AddSeconds(_options.HintPenalty);
 				FillPlayGrid();
@@ -1867,9 +1872,10 @@ namespace SodukuPro
 			{
 				String path = Application.StartupPath + scoresFileName;
 				XmlSerializer s = new XmlSerializer(typeof(Scores));
-				System.IO.FileStream fs = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
-				_scores = (Scores) s.Deserialize(fs);
-				fs.Close();
+				using (System.IO.FileStream fs = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read))
+				{
+					_scores = (Scores) s.Deserialize(fs);
+				}
 			}
 			catch(System.Exception)
 			{
@@ -1973,16 +1979,17 @@ namespace SodukuPro
 			try
 			{
 				String path = Application.StartupPath + optionsFileName;
-				System.IO.FileStream fs = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
-				BinaryFormatter fmt = new BinaryFormatter();
-				_options = (Options) fmt.Deserialize(fs);
-				fs.Close();
+				using (System.IO.FileStream fs = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read))
+				{
+					BinaryFormatter fmt = new BinaryFormatter();
+					_options = (Options) fmt.Deserialize(fs);
+				}
 			}
 			catch(System.Exception)
 			{
 				_options = new Options();
 			}
-			_editoptions = _options;
+			_editoptions = _options.Clone();
 			ApplyOptions();
 		}
 
@@ -2245,7 +2252,7 @@ namespace SodukuPro
 		private void btnApply_Click(object sender, System.EventArgs e)
 		{
 			this._editoptions.HintPenalty = (int) nudHintPenalty.Value;
-			this._options = this._editoptions;
+			this._options = this._editoptions.Clone();
 			ApplyOptions();
 		}
 

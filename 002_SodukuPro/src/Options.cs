@@ -27,6 +27,10 @@ namespace SodukuPro
 		public Options()
 		{
 		}
+		public Options Clone()
+		{
+			return (Options) this.MemberwiseClone();
+		}
 		/// <summary>
 		/// Resets every option except SolutionColor, which keeps its current value.
 		/// </summary>
