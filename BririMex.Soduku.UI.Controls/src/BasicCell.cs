@@ -12,9 +12,8 @@ namespace BririMex.Soduku.UI.Controls
 {
 	public enum EButtonState
 	{
-		Rasied,
-		Pushed,
-		Raised = Rasied
+		Raised,
+		Pushed
 	}
 	public enum EBasicCellType
 	{
@@ -24,11 +23,7 @@ namespace BririMex.Soduku.UI.Controls
 		Puzzle,
 		Hint,
 		Solution,
-		Label,
-		Gradient = Cell,
-		Normal = Cell,
-		Pair = Puzzle,
-		Mixed = Hint
+		Label
 	}
 	public delegate void CellEventHandler(object sender,CellEventArgs args);
 	public interface ICellEvents
@@ -184,7 +179,7 @@ namespace BririMex.Soduku.UI.Controls
 		}
 		 
 		#region EButtonState
-		EButtonState _eButtonState = EButtonState.Rasied;
+		EButtonState _eButtonState = EButtonState.Raised;
 		public EButtonState ButtonState
 		{
 			get{return _eButtonState;}
@@ -328,7 +323,7 @@ namespace BririMex.Soduku.UI.Controls
 			}
 			else
 			{
-				if(_eButtonState == EButtonState.Rasied)
+				if(_eButtonState == EButtonState.Raised)
 				{
 					// Setting BackColor from inside the paint handler can ask for another repaint,
 					// so this color should come from the state and not be changed elsewhere during
@@ -477,7 +472,7 @@ namespace BririMex.Soduku.UI.Controls
 			{
 				if(ButtonState == EButtonState.Pushed)
 				{
-					ButtonState = EButtonState.Rasied;
+					ButtonState = EButtonState.Raised;
 				}
 				else
 				{
@@ -508,7 +503,7 @@ namespace BririMex.Soduku.UI.Controls
 
 		public void BasicCell_OnDrop(object sender, CellEventArgs args)
 		{
-			ButtonState = EButtonState.Rasied;
+			ButtonState = EButtonState.Raised;
 		}
 
 		public void  BasicCell_OnClick(object sender, CellEventArgs args)

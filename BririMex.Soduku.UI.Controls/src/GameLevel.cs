@@ -74,7 +74,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bcMain.AllowDrop = true;
 			this.bcMain.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
-			this.bcMain.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Rasied;
+			this.bcMain.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			cellID1.col = 0;
 			cellID1.gridID = 0;
 			cellID1.row = 0;
@@ -102,7 +102,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bcEasy.AllowDrop = true;
 			this.bcEasy.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
-			this.bcEasy.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Rasied;
+			this.bcEasy.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			cellID2.col = 0;
 			cellID2.gridID = 0;
 			cellID2.row = 0;
@@ -130,7 +130,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bcHard.AllowDrop = true;
 			this.bcHard.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
-			this.bcHard.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Rasied;
+			this.bcHard.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			cellID3.col = 0;
 			cellID3.gridID = 0;
 			cellID3.row = 0;

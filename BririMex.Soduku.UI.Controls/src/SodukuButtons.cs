@@ -99,7 +99,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bc1.AllowDrop = true;
 			this.bc1.BasicCellType = EBasicCellType.Cell;
-			this.bc1.ButtonState = EButtonState.Rasied;
+			this.bc1.ButtonState = EButtonState.Raised;
 			this.bc1.Copyable = false;
 			this.bc1.Editable = false;
 			this.bc1.HintColor = System.Drawing.Color.RosyBrown;
@@ -118,7 +118,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bc2.AllowDrop = true;
 			this.bc2.BasicCellType = EBasicCellType.Cell;
-			this.bc2.ButtonState = EButtonState.Rasied;
+			this.bc2.ButtonState = EButtonState.Raised;
 			this.bc2.Copyable = false;
 			this.bc2.Editable = false;
 			this.bc2.HintColor = System.Drawing.Color.RosyBrown;
@@ -137,7 +137,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bc3.AllowDrop = true;
 			this.bc3.BasicCellType = EBasicCellType.Cell;
-			this.bc3.ButtonState = EButtonState.Rasied;
+			this.bc3.ButtonState = EButtonState.Raised;
 			this.bc3.Copyable = false;
 			this.bc3.Editable = false;
 			this.bc3.HintColor = System.Drawing.Color.RosyBrown;
@@ -156,7 +156,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bc4.AllowDrop = true;
 			this.bc4.BasicCellType = EBasicCellType.Cell;
-			this.bc4.ButtonState = EButtonState.Rasied;
+			this.bc4.ButtonState = EButtonState.Raised;
 			this.bc4.Copyable = false;
 			this.bc4.Editable = false;
 			this.bc4.HintColor = System.Drawing.Color.RosyBrown;
@@ -175,7 +175,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bc5.AllowDrop = true;
 			this.bc5.BasicCellType = EBasicCellType.Cell;
-			this.bc5.ButtonState = EButtonState.Rasied;
+			this.bc5.ButtonState = EButtonState.Raised;
 			this.bc5.Copyable = false;
 			this.bc5.Editable = false;
 			this.bc5.HintColor = System.Drawing.Color.RosyBrown;
@@ -194,7 +194,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bc6.AllowDrop = true;
 			this.bc6.BasicCellType = EBasicCellType.Cell;
-			this.bc6.ButtonState = EButtonState.Rasied;
+			this.bc6.ButtonState = EButtonState.Raised;
 			this.bc6.Copyable = false;
 			this.bc6.Editable = false;
 			this.bc6.HintColor = System.Drawing.Color.RosyBrown;
@@ -213,7 +213,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bc7.AllowDrop = true;
 			this.bc7.BasicCellType = EBasicCellType.Cell;
-			this.bc7.ButtonState = EButtonState.Rasied;
+			this.bc7.ButtonState = EButtonState.Raised;
 			this.bc7.Copyable = false;
 			this.bc7.Editable = false;
 			this.bc7.HintColor = System.Drawing.Color.RosyBrown;
@@ -232,7 +232,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bc8.AllowDrop = true;
 			this.bc8.BasicCellType = EBasicCellType.Cell;
-			this.bc8.ButtonState = EButtonState.Rasied;
+			this.bc8.ButtonState = EButtonState.Raised;
 			this.bc8.Copyable = false;
 			this.bc8.Editable = false;
 			this.bc8.HintColor = System.Drawing.Color.RosyBrown;
@@ -251,7 +251,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bc9.AllowDrop = true;
 			this.bc9.BasicCellType = EBasicCellType.Cell;
-			this.bc9.ButtonState = EButtonState.Rasied;
+			this.bc9.ButtonState = EButtonState.Raised;
 			this.bc9.Copyable = false;
 			this.bc9.Editable = false;
 			this.bc9.HintColor = System.Drawing.Color.RosyBrown;
@@ -270,7 +270,7 @@ namespace BririMex.Soduku.UI.Controls
 			// 
 			this.bcClear.AllowDrop = true;
 			this.bcClear.BasicCellType = EBasicCellType.Cell;
-			this.bcClear.ButtonState = EButtonState.Rasied;
+			this.bcClear.ButtonState = EButtonState.Raised;
 			this.bcClear.Copyable = false;
 			this.bcClear.Editable = false;
 			this.bcClear.HintColor = System.Drawing.Color.RosyBrown;
@@ -446,9 +446,9 @@ namespace BririMex.Soduku.UI.Controls
 				}
 				else
 				{
-					// Any state other than Pushed is forced back to Rasied, so the selection ends
+					// Any state other than Pushed is forced back to Raised, so the selection ends
 					// up cleared.
-					bc.ButtonState = EButtonState.Rasied;
+					bc.ButtonState = EButtonState.Raised;
 					_selectedButton = string.Empty;
 					this.Cursor = basicCur;
 				}
@@ -464,25 +464,25 @@ namespace BririMex.Soduku.UI.Controls
 			// Every button except the sender is raised, including when the sender is not a
 			// BasicCell. This keeps at most one button pushed.
 			if(bc1!=sender)
-			{bc1.ButtonState = EButtonState.Rasied; bc1.Invalidate();}
+			{bc1.ButtonState = EButtonState.Raised; bc1.Invalidate();}
 			if(bc2!=sender)
-			{bc2.ButtonState = EButtonState.Rasied;bc2.Invalidate();}
+			{bc2.ButtonState = EButtonState.Raised;bc2.Invalidate();}
 			if(bc3!=sender)
-			{bc3.ButtonState = EButtonState.Rasied;bc3.Invalidate();}
+			{bc3.ButtonState = EButtonState.Raised;bc3.Invalidate();}
 			if(bc4!=sender)
-			{bc4.ButtonState = EButtonState.Rasied;bc4.Invalidate();}
+			{bc4.ButtonState = EButtonState.Raised;bc4.Invalidate();}
 			if(bc5!=sender)
-			{bc5.ButtonState = EButtonState.Rasied;bc5.Invalidate();}
+			{bc5.ButtonState = EButtonState.Raised;bc5.Invalidate();}
 			if(bc6!=sender)
-			{bc6.ButtonState = EButtonState.Rasied;bc6.Invalidate();}
+			{bc6.ButtonState = EButtonState.Raised;bc6.Invalidate();}
 			if(bc7!=sender)
-			{bc7.ButtonState = EButtonState.Rasied;bc7.Invalidate();}
+			{bc7.ButtonState = EButtonState.Raised;bc7.Invalidate();}
 			if(bc8!=sender)
-			{bc8.ButtonState = EButtonState.Rasied;bc8.Invalidate();}
+			{bc8.ButtonState = EButtonState.Raised;bc8.Invalidate();}
 			if(bc9!=sender)
-			{bc9.ButtonState = EButtonState.Rasied;bc9.Invalidate();}
+			{bc9.ButtonState = EButtonState.Raised;bc9.Invalidate();}
 			if(bcClear!=sender)
-			{bcClear.ButtonState = EButtonState.Rasied;bcClear.Invalidate();}
+			{bcClear.ButtonState = EButtonState.Raised;bcClear.Invalidate();}
 		}
 	}
 }

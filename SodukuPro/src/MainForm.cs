@@ -288,7 +288,7 @@ namespace SodukuPro
 			// bcExit
 			// 
 			this.bcExit.AllowDrop = true;
-			this.bcExit.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcExit.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcExit.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcExit.Copyable = false;
 			this.bcExit.Editable = false;
@@ -315,7 +315,7 @@ namespace SodukuPro
 			// bcPaused
 			// 
 			this.bcPaused.AllowDrop = true;
-			this.bcPaused.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcPaused.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcPaused.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcPaused.Copyable = false;
 			this.bcPaused.Editable = false;
@@ -337,7 +337,7 @@ namespace SodukuPro
 			// bcResume
 			// 
 			this.bcResume.AllowDrop = true;
-			this.bcResume.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcResume.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcResume.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcResume.Copyable = false;
 			this.bcResume.Editable = false;
@@ -356,7 +356,7 @@ namespace SodukuPro
 			// bcPause
 			// 
 			this.bcPause.AllowDrop = true;
-			this.bcPause.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcPause.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcPause.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcPause.Copyable = false;
 			this.bcPause.Editable = false;
@@ -375,7 +375,7 @@ namespace SodukuPro
 			// bcLoadGame
 			// 
 			this.bcLoadGame.AllowDrop = true;
-			this.bcLoadGame.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcLoadGame.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcLoadGame.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcLoadGame.Copyable = false;
 			this.bcLoadGame.Editable = false;
@@ -394,7 +394,7 @@ namespace SodukuPro
 			// bcSaveGame
 			// 
 			this.bcSaveGame.AllowDrop = true;
-			this.bcSaveGame.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcSaveGame.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcSaveGame.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcSaveGame.Copyable = false;
 			this.bcSaveGame.Editable = false;
@@ -413,7 +413,7 @@ namespace SodukuPro
 			// bcHint
 			// 
 			this.bcHint.AllowDrop = true;
-			this.bcHint.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcHint.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcHint.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcHint.Copyable = false;
 			this.bcHint.Editable = false;
@@ -432,7 +432,7 @@ namespace SodukuPro
 			// bcTimerButton
 			// 
 			this.bcTimerButton.AllowDrop = true;
-			this.bcTimerButton.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcTimerButton.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcTimerButton.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcTimerButton.Copyable = false;
 			this.bcTimerButton.Editable = false;
@@ -451,7 +451,7 @@ namespace SodukuPro
 			// bcPlayNew2
 			// 
 			this.bcPlayNew2.AllowDrop = true;
-			this.bcPlayNew2.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcPlayNew2.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcPlayNew2.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcPlayNew2.Copyable = false;
 			this.bcPlayNew2.Editable = false;
@@ -480,7 +480,7 @@ namespace SodukuPro
 			// bcPlaySolve
 			// 
 			this.bcPlaySolve.AllowDrop = true;
-			this.bcPlaySolve.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcPlaySolve.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcPlaySolve.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcPlaySolve.Copyable = false;
 			this.bcPlaySolve.Editable = false;
@@ -580,7 +580,7 @@ namespace SodukuPro
 			// bcbackGround
 			// 
 			this.bcbackGround.AllowDrop = true;
-			this.bcbackGround.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bcbackGround.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bcbackGround.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bcbackGround.Copyable = false;
 			this.bcbackGround.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -633,7 +633,7 @@ namespace SodukuPro
 			// bc_Scores_Time10
 			// 
 			this.bc_Scores_Time10.AllowDrop = true;
-			this.bc_Scores_Time10.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time10.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time10.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time10.Copyable = false;
 			this.bc_Scores_Time10.Editable = false;
@@ -653,7 +653,7 @@ namespace SodukuPro
 			// bc_Scores_Name10
 			// 
 			this.bc_Scores_Name10.AllowDrop = true;
-			this.bc_Scores_Name10.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name10.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name10.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name10.Copyable = false;
 			this.bc_Scores_Name10.Editable = false;
@@ -673,7 +673,7 @@ namespace SodukuPro
 			// bc_Scores_Time8
 			// 
 			this.bc_Scores_Time8.AllowDrop = true;
-			this.bc_Scores_Time8.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time8.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time8.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time8.Copyable = false;
 			this.bc_Scores_Time8.Editable = false;
@@ -693,7 +693,7 @@ namespace SodukuPro
 			// bc_Scores_Name8
 			// 
 			this.bc_Scores_Name8.AllowDrop = true;
-			this.bc_Scores_Name8.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name8.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name8.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name8.Copyable = false;
 			this.bc_Scores_Name8.Editable = false;
@@ -713,7 +713,7 @@ namespace SodukuPro
 			// bc_Scores_Time9
 			// 
 			this.bc_Scores_Time9.AllowDrop = true;
-			this.bc_Scores_Time9.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time9.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time9.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time9.Copyable = false;
 			this.bc_Scores_Time9.Editable = false;
@@ -733,7 +733,7 @@ namespace SodukuPro
 			// bc_Scores_Name9
 			// 
 			this.bc_Scores_Name9.AllowDrop = true;
-			this.bc_Scores_Name9.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name9.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name9.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name9.Copyable = false;
 			this.bc_Scores_Name9.Editable = false;
@@ -753,7 +753,7 @@ namespace SodukuPro
 			// bc_Scores_Time7
 			// 
 			this.bc_Scores_Time7.AllowDrop = true;
-			this.bc_Scores_Time7.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time7.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time7.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time7.Copyable = false;
 			this.bc_Scores_Time7.Editable = false;
@@ -773,7 +773,7 @@ namespace SodukuPro
 			// bc_Scores_Name7
 			// 
 			this.bc_Scores_Name7.AllowDrop = true;
-			this.bc_Scores_Name7.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name7.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name7.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name7.Copyable = false;
 			this.bc_Scores_Name7.Editable = false;
@@ -793,7 +793,7 @@ namespace SodukuPro
 			// bc_Scores_Time6
 			// 
 			this.bc_Scores_Time6.AllowDrop = true;
-			this.bc_Scores_Time6.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time6.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time6.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time6.Copyable = false;
 			this.bc_Scores_Time6.Editable = false;
@@ -813,7 +813,7 @@ namespace SodukuPro
 			// bc_Scores_Name6
 			// 
 			this.bc_Scores_Name6.AllowDrop = true;
-			this.bc_Scores_Name6.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name6.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name6.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name6.Copyable = false;
 			this.bc_Scores_Name6.Editable = false;
@@ -833,7 +833,7 @@ namespace SodukuPro
 			// bc_Scores_Time5
 			// 
 			this.bc_Scores_Time5.AllowDrop = true;
-			this.bc_Scores_Time5.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time5.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time5.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time5.Copyable = false;
 			this.bc_Scores_Time5.Editable = false;
@@ -853,7 +853,7 @@ namespace SodukuPro
 			// bc_Scores_Name5
 			// 
 			this.bc_Scores_Name5.AllowDrop = true;
-			this.bc_Scores_Name5.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name5.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name5.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name5.Copyable = false;
 			this.bc_Scores_Name5.Editable = false;
@@ -873,7 +873,7 @@ namespace SodukuPro
 			// bc_Scores_Time4
 			// 
 			this.bc_Scores_Time4.AllowDrop = true;
-			this.bc_Scores_Time4.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time4.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time4.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time4.Copyable = false;
 			this.bc_Scores_Time4.Editable = false;
@@ -893,7 +893,7 @@ namespace SodukuPro
 			// bc_Scores_Name4
 			// 
 			this.bc_Scores_Name4.AllowDrop = true;
-			this.bc_Scores_Name4.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name4.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name4.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name4.Copyable = false;
 			this.bc_Scores_Name4.Editable = false;
@@ -913,7 +913,7 @@ namespace SodukuPro
 			// bc_Scores_Time3
 			// 
 			this.bc_Scores_Time3.AllowDrop = true;
-			this.bc_Scores_Time3.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time3.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time3.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time3.Copyable = false;
 			this.bc_Scores_Time3.Editable = false;
@@ -933,7 +933,7 @@ namespace SodukuPro
 			// bc_Scores_Name3
 			// 
 			this.bc_Scores_Name3.AllowDrop = true;
-			this.bc_Scores_Name3.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name3.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name3.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name3.Copyable = false;
 			this.bc_Scores_Name3.Editable = false;
@@ -953,7 +953,7 @@ namespace SodukuPro
 			// bc_Scores_Time2
 			// 
 			this.bc_Scores_Time2.AllowDrop = true;
-			this.bc_Scores_Time2.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time2.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time2.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time2.Copyable = false;
 			this.bc_Scores_Time2.Editable = false;
@@ -973,7 +973,7 @@ namespace SodukuPro
 			// bc_Scores_Name2
 			// 
 			this.bc_Scores_Name2.AllowDrop = true;
-			this.bc_Scores_Name2.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name2.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name2.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name2.Copyable = false;
 			this.bc_Scores_Name2.Editable = false;
@@ -1035,7 +1035,7 @@ namespace SodukuPro
 			// bc_Scores_Time1
 			// 
 			this.bc_Scores_Time1.AllowDrop = true;
-			this.bc_Scores_Time1.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Time1.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Time1.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Time1.Copyable = false;
 			this.bc_Scores_Time1.Editable = false;
@@ -1055,7 +1055,7 @@ namespace SodukuPro
 			// bc_Scores_Name1
 			// 
 			this.bc_Scores_Name1.AllowDrop = true;
-			this.bc_Scores_Name1.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Gradient;
+			this.bc_Scores_Name1.BasicCellType = BririMex.Soduku.UI.Controls.EBasicCellType.Cell;
 			this.bc_Scores_Name1.ButtonState = BririMex.Soduku.UI.Controls.EButtonState.Raised;
 			this.bc_Scores_Name1.Copyable = false;
 			this.bc_Scores_Name1.Editable = false;
@@ -1655,12 +1655,12 @@ namespace SodukuPro
 					//
 					if (mg != null)
 					{
-						if (game.CellType(args.ID.gridID, args.ID.row, args.ID.col) == EBasicCellType.Gradient)
+						if (game.CellType(args.ID.gridID, args.ID.row, args.ID.col) == EBasicCellType.Cell)
 						{
 
 							if (value != String.Empty)
 							{
-								mg.SetCell(args.ID.row, args.ID.col, value, EBasicCellType.Gradient);
+								mg.SetCell(args.ID.row, args.ID.col, value, EBasicCellType.Cell);
 								// E gives a space: the cell is empty again, 0 for the game.
 								game.SetCellSolution(args.ID.gridID, args.ID.row, args.ID.col, value == " " ? 0 : int.Parse(value));
 							}

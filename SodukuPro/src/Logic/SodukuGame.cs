@@ -237,14 +237,14 @@ namespace SodukuPro.Logic
 		public EBasicCellType CellType(int Grid, int Row, int Col)
 		{
 			int c = getindex(Grid, Row, Col);
-			EBasicCellType result = EBasicCellType.Normal;
+			EBasicCellType result = EBasicCellType.Cell;
 			if (_showable[c]) 
 			{
-				result = EBasicCellType.Pair;
+				result = EBasicCellType.Puzzle;
 			}
 			if (_hint[c])
 			{
-				result = EBasicCellType.Mixed;
+				result = EBasicCellType.Hint;
 			}
 			return result;
 		}
