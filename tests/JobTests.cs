@@ -336,10 +336,10 @@ namespace SodukuPro.Tests
 				ui.Game.Duration = Seconds(75);
 				bool asked = false;
 				List<Form> boxes = Ui.Modal(() => ui.Type(last, (char)('0' + ui.Answer(last))),
-					f => { asked = ((GaveOverForm)f).tbName.Visible; ((GaveOverForm)f).tbName.Text = "Ann"; }, "OK");
+					f => { asked = ((GameOverForm)f).tbName.Visible; ((GameOverForm)f).tbName.Text = "Ann"; }, "OK");
 				Assert.Single(boxes);
 				Assert.True(asked);
-				Assert.Equal("Game Over your time is: 00:01:15", ((GaveOverForm)boxes[0]).Announce);
+				Assert.Equal("Game Over your time is: 00:01:15", ((GameOverForm)boxes[0]).Announce);
 				Assert.True(ui.Game.GameOver);
 				Assert.False(ui.Field<Timer>("gameTimer").Enabled);
 				Assert.Equal("Ann", ui.Field<BasicCell>("bc_Scores_Name1").Text);
@@ -353,7 +353,7 @@ namespace SodukuPro.Tests
 				last = AllButOne(ui);
 				ui.Game.Duration = Seconds(80);
 				ui.Pick(ui.Answer(last).ToString());
-				boxes = Ui.Modal(() => ui.Click(last), f => asked = ((GaveOverForm)f).tbName.Visible, "OK");
+				boxes = Ui.Modal(() => ui.Click(last), f => asked = ((GameOverForm)f).tbName.Visible, "OK");
 				Assert.Single(boxes);
 				Assert.False(asked);
 				Assert.Equal(10, scores.Entries.Count);

@@ -1812,11 +1812,11 @@ namespace SodukuPro
 
 		private bool CheckGame()
 		{
-			GaveOverForm go;
+			GameOverForm go;
 			// A game already over is announced no more.
 			if (game.GameOver == false && game.IsSolved())
 			{
-				go = new GaveOverForm();
+				go = new GameOverForm();
 				//
 				// Game Over.  Check for High Score
 				//

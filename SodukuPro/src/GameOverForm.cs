@@ -8,14 +8,14 @@ namespace SodukuPro
 	/// <summary>
 	/// Game over box: shows the time, and asks for a name when the time is a top score.
 	/// </summary>
-	public class GaveOverForm : System.Windows.Forms.Form
+	public class GameOverForm : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Label lblAnnounce;
 		public System.Windows.Forms.TextBox tbName;
 		private System.Windows.Forms.Button btnOK;
 		private System.ComponentModel.Container components = null;
 
-		public GaveOverForm()
+		public GameOverForm()
 		{
 			//
 			// Required for Windows Form Designer support
@@ -76,7 +76,7 @@ namespace SodukuPro
 			this.btnOK.TabIndex = 2;
 			this.btnOK.Text = "OK";
 			// 
-			// GaveOverForm
+			// GameOverForm
 			// 
 			this.AcceptButton = this.btnOK;
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
@@ -87,7 +87,7 @@ namespace SodukuPro
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.Name = "GaveOverForm";
+			this.Name = "GameOverForm";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Game Over";
 			this.ResumeLayout(false);
