@@ -128,7 +128,7 @@ namespace BririMex.Soduku.UI.Controls
 				myPen.Dispose();
 
 				Font myFont = new Font(FontName, FontSize,
-					FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
+					FontStyle.Bold, GraphicsUnit.Point, 0);
 
 				//Center the text in the cell.
 				SizeF textSize = curGraphics.MeasureString(this.Text,myFont);
@@ -144,7 +144,7 @@ namespace BririMex.Soduku.UI.Controls
 					myFont.Dispose();
 					brush.Dispose();
 					myFont = new Font(FontName, SolutionFontSize,
-						FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
+						FontStyle.Bold, GraphicsUnit.Point, 0);
 					textSize = curGraphics.MeasureString(this.Solution,myFont);
 					// Dividing by 3 instead of 2 moves the solution toward the top left; with the
 					// same 30 pixel width it starts at x ≈ 6.7.
@@ -444,7 +444,7 @@ namespace BririMex.Soduku.UI.Controls
 						screenOffset = SystemInformation.WorkingArea.Location;
 
 						// Proceed with the drag-and-drop, passing in the cell text.                    
-						DragDropEffects dropEffect = this.DoDragDrop(
+						this.DoDragDrop(
 							this.Text, 
 							DragDropEffects.Copy);
 					}

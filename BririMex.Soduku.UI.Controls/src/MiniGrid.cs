@@ -173,8 +173,8 @@ namespace BririMex.Soduku.UI.Controls
 			bcCells[2,0] = bc31;
 			bcCells[2,1] = bc32;
 			bcCells[2,2] = bc33;
-			CellEventHandler eh1 = new CellEventHandler(MiniGrid_OnDrop);
-			CellEventHandler eh2 = new CellEventHandler(MiniGrid_OnClick);
+			CellEventHandler drop = new CellEventHandler(MiniGrid_OnDrop);
+			CellEventHandler click = new CellEventHandler(MiniGrid_OnClick);
 			for(int i=0;i<3;i++)
 			{
 				for(int ii=0;ii<3;ii++)
@@ -188,8 +188,8 @@ namespace BririMex.Soduku.UI.Controls
 					// GridID is copied into each cell only once, at load; setting GridID
 					// afterwards leaves the cells with the old value.
 					bcCells[i,ii].CellID.gridID = this.GridID;
-					bcCells[i,ii].OnDrop +=eh1;
-					bcCells[i,ii].OnCellClick +=eh2;
+					bcCells[i,ii].OnDrop +=drop;
+					bcCells[i,ii].OnCellClick +=click;
 					bcCells[i,ii].Editable = true;
 				}
 			}
